@@ -80,7 +80,7 @@ namespace AtendeClienteStandIn
                 Adicionais = new[] { AvisoRecebimento, MaoPropria },
                 Embalagens = new[] { tipoEmbalagem.ENVELOPE } },
             new Service { Id = 1004, Codigo = "31040", Descricao = "CARTA SIMPLES", LabelPrefix = "XC", Categoria = categoriaServico.CARTA,
-                OnCard = false, PagamentoEntrega = false, RemessaAgrupada = false, BasePrice = 2.10, PricePerKg = 0, PesoMaximo = 0.5m,
+                OnCard = false, PagamentoEntrega = false, RemessaAgrupada = true, BasePrice = 2.10, PricePerKg = 0, PesoMaximo = 0.5m,
                 Adicionais = new string[0],
                 Embalagens = new[] { tipoEmbalagem.ENVELOPE } },
         };
