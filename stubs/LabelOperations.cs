@@ -89,14 +89,13 @@ namespace AtendeClienteStandIn
 
         object VerificaSeTodosObjetosCancelados(XElement request)
         {
-            return Objects<objetoPostal>(request, "arg0").All(o => cancelled.Contains(Key(o.codigoEtiqueta)));
+            return AllCancelled(request);
         }
 
         object getStatusPLP(XElement request)
         {
             FindPlp(long.Parse(Text(request, "arg1")));
-            bool allCancelled = Objects<objetoPostal>(request, "arg0").All(o => cancelled.Contains(Key(o.codigoEtiqueta)));
-            return allCancelled ? statusPlp.CANCELADA : statusPlp.FECHADA;
+            return AllCancelled(request) ? statusPlp.CANCELADA : statusPlp.FECHADA;
         }
 
         object bloquearObjeto(XElement request)
@@ -107,6 +106,11 @@ namespace AtendeClienteStandIn
             string block = Text(request, "tipoBloqueio") + ", " + Text(request, "acao");
             blocks[Key(label)] = block;
             return "Objeto " + label + " bloqueado: " + block;
+        }
+
+        bool AllCancelled(XElement request)
+        {
+            return Objects<objetoPostal>(request, "arg0").All(o => cancelled.Contains(Key(o.codigoEtiqueta)));
         }
 
         long ClosePlp(XElement request, List<string> labels)
