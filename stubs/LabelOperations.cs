@@ -89,13 +89,13 @@ namespace AtendeClienteStandIn
 
         object VerificaSeTodosObjetosCancelados(XElement request)
         {
-            return AllCancelled(request);
+            return AllCancelled(Objects<objetoPostal>(request, "arg0"));
         }
 
         object getStatusPLP(XElement request)
         {
             FindPlp(long.Parse(Text(request, "arg1")));
-            return AllCancelled(request) ? statusPlp.CANCELADA : statusPlp.FECHADA;
+            return AllCancelled(Objects<objetoPostal>(request, "arg0")) ? statusPlp.CANCELADA : statusPlp.FECHADA;
         }
 
         object bloquearObjeto(XElement request)
@@ -108,9 +108,9 @@ namespace AtendeClienteStandIn
             return "Objeto " + label + " bloqueado: " + block;
         }
 
-        bool AllCancelled(XElement request)
+        bool AllCancelled(IEnumerable<objetoPostal> objects)
         {
-            return Objects<objetoPostal>(request, "arg0").All(o => cancelled.Contains(Key(o.codigoEtiqueta)));
+            return objects.All(o => cancelled.Contains(Key(o.codigoEtiqueta)));
         }
 
         long ClosePlp(XElement request, List<string> labels)
