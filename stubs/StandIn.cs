@@ -22,7 +22,7 @@ namespace AtendeClienteStandIn
         static readonly XmlSerializerNamespaces NoNamespaces = new XmlSerializerNamespaces(new[] { new XmlQualifiedName("", "") });
 
         readonly HttpListener listener = new HttpListener();
-        readonly Dictionary<Type, XmlSerializer> serializers = new Dictionary<Type, XmlSerializer>();
+        readonly Dictionary<Tuple<Type, string>, XmlSerializer> serializers = new Dictionary<Tuple<Type, string>, XmlSerializer>();
 
         public StandIn(string prefix)
         {
@@ -114,7 +114,7 @@ namespace AtendeClienteStandIn
             writer.WriteStartElement(operation + "Response", ServiceNamespace);
             IEnumerable<object> values = result is Array array ? array.Cast<object>() : new[] { result };
             foreach (object value in values.Where(v => v != null))
-                Serializer(value.GetType()).Serialize(writer, value, NoNamespaces);
+                Serializer(value.GetType(), "return").Serialize(writer, value, NoNamespaces);
             writer.WriteEndElement();
         }
 
@@ -127,10 +127,12 @@ namespace AtendeClienteStandIn
             writer.WriteEndElement();
         }
 
-        XmlSerializer Serializer(Type type)
+        // One serializer a type and unqualified root element, made once: each one made builds code anew.
+        XmlSerializer Serializer(Type type, string root)
         {
-            if (!serializers.TryGetValue(type, out XmlSerializer serializer))
-                serializers[type] = serializer = new XmlSerializer(type, new XmlRootAttribute("return") { Namespace = "" });
+            var key = Tuple.Create(type, root);
+            if (!serializers.TryGetValue(key, out XmlSerializer serializer))
+                serializers[key] = serializer = new XmlSerializer(type, new XmlRootAttribute(root) { Namespace = "" });
             return serializer;
         }
 
@@ -145,9 +147,9 @@ namespace AtendeClienteStandIn
             return request.Elements(name).Select(e => e.Value).ToArray();
         }
 
-        static T[] Objects<T>(XElement request, string name)
+        T[] Objects<T>(XElement request, string name)
         {
-            var serializer = new XmlSerializer(typeof(T), new XmlRootAttribute(name) { Namespace = "" });
+            XmlSerializer serializer = Serializer(typeof(T), name);
             return request.Elements(name).Select(e => (T)serializer.Deserialize(e.CreateReader())).ToArray();
         }
 
